@@ -1,0 +1,8 @@
+namespace Setup
+{
+    public enum ActivationStatusEnum
+    {
+        NotActivated = 0,
+        Activated
+    }
+}
