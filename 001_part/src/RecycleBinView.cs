@@ -50,16 +50,16 @@ public sealed class RecycleBinView : UserControl
     public RecycleBinView()
     {
         this.InitializeComponent();
-        this.saveButton.Text = UiText.cfb();
-        this.closeButton.Text = UiText.cfa();
-        this.selectAllCheckBox.Text = UiText.cex();
-        this.saveFileDialog.Title = UiText.cev();
-        this.titleLabel.Text = UiText.cet();
-        this.groupColumn.HeaderText = UiText.cer();
-        this.problemColumn.HeaderText = UiText.ces();
-        this.categoryColumn.HeaderText = UiText.cfd();
-        this.locationColumn.HeaderText = UiText.cfc();
-        this.dataColumn.HeaderText = UiText.ceq();
+        this.saveButton.Text = UiText.LocalizedString523();
+        this.closeButton.Text = UiText.LocalizedString522();
+        this.selectAllCheckBox.Text = UiText.LocalizedString519();
+        this.saveFileDialog.Title = UiText.LocalizedString517();
+        this.titleLabel.Text = UiText.LocalizedString515();
+        this.groupColumn.HeaderText = UiText.LocalizedString513();
+        this.problemColumn.HeaderText = UiText.LocalizedString514();
+        this.categoryColumn.HeaderText = UiText.LocalizedString525();
+        this.locationColumn.HeaderText = UiText.LocalizedString524();
+        this.dataColumn.HeaderText = UiText.LocalizedString512();
         // The check box starts hidden, unchecked and disabled, and nothing in this class changes
         // that.
         this.selectAllCheckBox.Visible = false;
@@ -356,7 +356,7 @@ public sealed class RecycleBinView : UserControl
                     row[StringDecoder.ckq(2124804402)] = groupIndex;
                     row[StringDecoder.ckq(2124759311)] = item.Problem;
                     row[StringDecoder.ckq(2124804390)] = Icons.bbp();
-                    row[StringDecoder.ckq(2124759321)] = Regex.Replace(UiText.byo(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+                    row[StringDecoder.ckq(2124759321)] = Regex.Replace(UiText.LocalizedString354(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
                     row[StringDecoder.ckq(2124759293)] = string.Format(StringDecoder.ckq(2124766437), item.baseRegKey, item.subRegKey);
                     row[StringDecoder.ckq(2124804378)] = item.Data;
                     table.Rows.Add(row);
@@ -487,27 +487,27 @@ public sealed class RecycleBinView : UserControl
     {
         if (kind.Equals(StringDecoder.ckq(2124760788)))
         {
-            return Regex.Replace(UiText.bys(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(UiText.LocalizedString358(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
         }
         if (kind.Equals(StringDecoder.ckq(2124760778)) || kind.Equals(StringDecoder.ckq(2124760762)))
         {
-            return Regex.Replace(UiText.byp(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(UiText.LocalizedString355(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
         }
         if ((kind.Equals(StringDecoder.ckq(2124760741)) || kind.Equals(StringDecoder.ckq(2124760727)) || kind.Equals(StringDecoder.ckq(2124760705))) || kind.Equals(StringDecoder.ckq(2124760689)))
         {
-            return Regex.Replace(UiText.byk(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(UiText.LocalizedString350(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
         }
         if (kind.Equals(StringDecoder.ckq(2124760673)))
         {
-            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), UiText.buu(), UiText.bul()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), UiText.LocalizedString256(), UiText.LocalizedString247()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
         }
         if (kind.Equals(StringDecoder.ckq(2124760583)))
         {
-            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), UiText.bus(), UiText.bul()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), UiText.LocalizedString254(), UiText.LocalizedString247()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
         }
         if (kind.Equals(StringDecoder.ckq(2124759532)))
         {
-            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), string.Format(StringDecoder.ckq(2124761266), UiText.byi(), UiText.bva()), UiText.bul()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), string.Format(StringDecoder.ckq(2124761266), UiText.LocalizedString348(), UiText.LocalizedString262()), UiText.LocalizedString247()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
         }
         return string.Empty;
     }
@@ -648,19 +648,19 @@ public sealed class RecycleBinView : UserControl
         this.selectAllCheckBox.StateCommon.ShortText.Color1 = Color.Black;
         this.selectAllCheckBox.StateCommon.ShortText.Font = new Font(StringDecoder.ckq(2124765425), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xee);
         this.selectAllCheckBox.TabIndex = 15;
-        this.selectAllCheckBox.Text = UiText.cex();
-        this.selectAllCheckBox.Values.Text = UiText.cex();
+        this.selectAllCheckBox.Text = UiText.LocalizedString519();
+        this.selectAllCheckBox.Values.Text = UiText.LocalizedString519();
         this.saveFileDialog.DefaultExt = StringDecoder.ckq(2124804252);
         this.saveFileDialog.FileName = StringDecoder.ckq(2124804448);
         this.saveFileDialog.Filter = StringDecoder.ckq(2124804246);
-        this.saveFileDialog.Title = UiText.cev();
+        this.saveFileDialog.Title = UiText.LocalizedString517();
         this.titleLabel.Location = new Point(-2, 3);
         this.titleLabel.Name = StringDecoder.ckq(2124743979);
         this.titleLabel.Size = new Size(215, 32);
         this.titleLabel.StateCommon.ShortText.Color1 = Color.Black;
         this.titleLabel.StateCommon.ShortText.Font = new Font(StringDecoder.ckq(2124772591), 15f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
         this.titleLabel.TabIndex = 50;
-        this.titleLabel.Values.Text = UiText.cet();
+        this.titleLabel.Values.Text = UiText.LocalizedString515();
         this.loadWorker.DoWork += new DoWorkEventHandler(this.LoadWorker_DoWork);
         this.closeButton.BackColor = Color.Transparent;
         this.closeButton.Font = new Font(StringDecoder.ckq(2124772591), 10f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
@@ -688,7 +688,7 @@ public sealed class RecycleBinView : UserControl
         this.idColumn.Visible = false;
         this.idColumn.Width = 35;
         this.groupColumn.DataPropertyName = StringDecoder.ckq(2124804402);
-        this.groupColumn.HeaderText = UiText.cer();
+        this.groupColumn.HeaderText = UiText.LocalizedString513();
         this.groupColumn.Name = StringDecoder.ckq(2124804160);
         this.groupColumn.Visible = false;
         this.groupColumn.Width = 46;
@@ -699,7 +699,7 @@ public sealed class RecycleBinView : UserControl
         this.iconColumn.Width = 7;
         this.problemColumn.DataPropertyName = StringDecoder.ckq(2124759311);
         this.problemColumn.FillWeight = 50f;
-        this.problemColumn.HeaderText = UiText.ces();
+        this.problemColumn.HeaderText = UiText.LocalizedString514();
         this.problemColumn.Name = StringDecoder.ckq(2124804133);
         this.problemColumn.Visible = false;
         this.problemColumn.Width = 62;
@@ -717,7 +717,7 @@ public sealed class RecycleBinView : UserControl
         this.locationColumn.ReadOnly = true;
         this.locationColumn.Width = 500;
         this.dataColumn.DataPropertyName = StringDecoder.ckq(2124804378);
-        this.dataColumn.HeaderText = UiText.ceq();
+        this.dataColumn.HeaderText = UiText.LocalizedString512();
         this.dataColumn.Name = StringDecoder.ckq(2124805069);
         this.dataColumn.ReadOnly = true;
         this.dataColumn.Width = 60;

@@ -1,0 +1,33 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Papirkurv
+{
+    public class ActionButton : Button
+    {
+        private bool firstFlag;
+        private bool secondFlag;
+        private Color color;
+
+        public void vt(bool value)
+        {
+            this.firstFlag = value;
+        }
+
+        public void vu(bool value)
+        {
+            this.secondFlag = value;
+        }
+
+        public void vt(Color value)
+        {
+            this.color = value;
+        }
+
+        public void vt(EventHandler handler)
+        {
+            this.Click += handler;
+        }
+    }
+}
