@@ -134,8 +134,6 @@ public sealed class RecycleBinView : UserControl
             int otherCmpCount;
             int otherSimCount;
             int otherOsCount;
-            // This call must come after the three-argument call, because it reads fileErrorsData
-            // and only the helpers run there assign that field.
             this.ReadFileErrorCounts(out otherIntgCount, out otherCmpCount, out otherSimCount, out otherOsCount);
             this.otherIntegrityCount = otherIntgCount;
             this.otherCompareCount = otherCmpCount;
@@ -228,9 +226,9 @@ public sealed class RecycleBinView : UserControl
             }
             try
             {
-                intgCount = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124751324)]);
-                cmpCount = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124751305)]);
-                simCount = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124751287)]);
+                intgCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751324)]);
+                cmpCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751305)]);
+                simCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751287)]);
                 osCount = (intgCount + cmpCount) + simCount;
                 return;
             }
