@@ -12,7 +12,15 @@ namespace Papirkurv
             {
                 ScanResultsFile.Load(args[0]);
             }
-            RecycleBinView panel = new RecycleBinView();
+            Application.Run(CreateWindow(new RecycleBinView()));
+        }
+
+        /// <summary>
+        /// A form sized to the panel, which loads the results when it is shown and closes when
+        /// the panel hides itself.
+        /// </summary>
+        public static Form CreateWindow(RecycleBinView panel)
+        {
             Form form = new Form();
             form.ClientSize = panel.Size;
             form.Controls.Add(panel);
@@ -24,7 +32,7 @@ namespace Papirkurv
                     form.Close();
                 }
             };
-            Application.Run(form);
+            return form;
         }
     }
 }
