@@ -11,5 +11,8 @@ public static class StringDecoder
         return id == 2124804246 || id == 2124804439 ? digits + "|" + digits : digits;
     }
 
-    public static string ckq(int id) => Decode(id);
+    public static string ckq(int id)
+    {
+        return Decode(id);
+    }
 }

@@ -9,14 +9,29 @@ namespace Papirkurv
     {
         private static readonly Image Blank = new Bitmap(16, 16);
 
-        public static Image bbp() => Blank;
+        public static Image bbp()
+        {
+            return Blank;
+        }
 
-        public static Image bed() => Blank;
+        public static Image bed()
+        {
+            return Blank;
+        }
 
-        public static Image bee() => Blank;
+        public static Image bee()
+        {
+            return Blank;
+        }
 
-        public static Image bef() => Blank;
+        public static Image bef()
+        {
+            return Blank;
+        }
 
-        public static Image beg() => Blank;
+        public static Image beg()
+        {
+            return Blank;
+        }
     }
 }
