@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using Papirkurv;
 using Setup;
 using Xunit;
@@ -24,8 +25,7 @@ public class LoadResultsTests
             Assert.Equal(3, RegistryRows(results));
             Assert.Equal(2, Rows(results, "file:" + FileIntegrity));
             Assert.Equal(3, Rows(results, "file:" + FileCompareA) + Rows(results, "file:" + FileCompareB));
-            Assert.Equal(4, Rows(results, "file:21247607") - Rows(results, "file:" + FileIntegrity)
-                - Rows(results, "file:" + FileCompareA) - Rows(results, "file:" + FileCompareB));
+            Assert.Equal(4, FileSimilar.Sum(kind => Rows(results, "file:" + kind)));
             Assert.Equal(2, Rows(results, "file:none"));
             Assert.Equal(1, Rows(results, "other:" + OtherIntegrity));
             Assert.Equal(2, Rows(results, "other:" + OtherCompare));
