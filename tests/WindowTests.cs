@@ -58,6 +58,34 @@ public class WindowTests
     }
 
     [Fact]
+    public void ALoadOrCloseAskedForDuringTheLoadWaitsForTheWorker()
+    {
+        using (new Scan())
+        {
+            ScanState.SetResults(null, Errors(FileLocation, "file", ("none", 100000)), null);
+            RecycleBinView panel = new RecycleBinView();
+            DataGridView grid = panel.Controls.OfType<DataGridView>().Single();
+            Form form = Program.CreateWindow(panel);
+            // The tick comes in LoadResults' first DoEvents, while the worker still adds the rows.
+            Timer timer = new Timer { Interval = 1 };
+            timer.Tick += (sender, e) =>
+            {
+                timer.Stop();
+                Assert.True(panel.loadWorker.IsBusy);
+                panel.LoadResults();
+                panel.closeButton.PerformClick();
+            };
+            timer.Start();
+            form.Show();
+            Application.DoEvents();
+            timer.Dispose();
+
+            Assert.True(form.IsDisposed);
+            Assert.Equal(0, ((DataTable)grid.DataSource).Rows.Count);
+        }
+    }
+
+    [Fact]
     public void SaveWritesALineAGridRowAndNothingWhenCancelled()
     {
         using (Scan scan = new Scan())

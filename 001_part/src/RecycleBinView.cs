@@ -106,11 +106,16 @@ public sealed class RecycleBinView : UserControl
 
     /// <summary>
     /// Builds a fresh results table on every call, reads the per-kind limits, fills the table on
-    /// the worker and binds it to the grid. The caller is blocked until the worker finishes, and
-    /// the cursor is restored in finally even when a step throws.
+    /// the worker and binds it to the grid, unless the worker is still busy with an earlier call:
+    /// then it returns at once and leaves the results to that load. The caller is blocked until
+    /// the worker finishes, and the cursor is restored in finally even when a step throws.
     /// </summary>
     public void LoadResults()
     {
+        if (this.loadWorker.IsBusy)
+        {
+            return;
+        }
         try
         {
             this.Cursor = Cursors.WaitCursor;
@@ -517,7 +522,8 @@ public sealed class RecycleBinView : UserControl
 
     /// <summary>
     /// EndEdit commits any pending cell edit before the table goes away. Returns early if
-    /// LoadResults never ran. LoadResults creates a new table, so the panel can be loaded again
+    /// LoadResults never ran. While the worker is still adding rows, it waits for the worker before
+    /// the table is emptied. LoadResults creates a new table, so the panel can be loaded again
     /// afterwards.
     /// </summary>
     public void ClearResults()
@@ -527,6 +533,11 @@ public sealed class RecycleBinView : UserControl
         if (table == null)
         {
             return;
+        }
+        while (this.loadWorker.IsBusy)
+        {
+            Application.DoEvents();
+            Thread.Sleep(50);
         }
         this.Visible = false;
         table.Clear();
