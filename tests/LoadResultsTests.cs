@@ -70,7 +70,7 @@ public class LoadResultsTests
     }
 
     [Fact]
-    public void ACorruptRegistryCountFileIsLoggedAndShowsNoRegistryRows()
+    public void ACorruptCountFileIsLoggedAndShowsNoRowsOfItsKinds()
     {
         using (new Scan())
         {
@@ -83,6 +83,17 @@ public class LoadResultsTests
             Assert.Equal(0, RegistryRows(results));
             Assert.Equal(1, Rows(results, "file:" + FileIntegrity));
             Assert.Contains("ReadRegistryErrorCount", File.ReadAllText(Logger.LogPath));
+
+            ScanState.SetResults(Tree(2), Errors(FileLocation, "file", (FileIntegrity, 1), ("none", 1)),
+                Errors(OtherLocation, "other", (OtherIntegrity, 1)));
+            WriteRegistryCount(10);
+            File.WriteAllText(Mutual.XmlFileErrorsPath, "not an encrypted count file");
+
+            results = Load();
+
+            Assert.Equal(2, RegistryRows(results));
+            Assert.Equal(1, Rows(results, "file:none"));
+            Assert.Equal(3, results.Rows.Count);
         }
     }
 }

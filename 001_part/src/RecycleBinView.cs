@@ -225,12 +225,12 @@ public sealed class RecycleBinView : UserControl
     {
         if (File.Exists(Mutual.XmlFileErrorsPath))
         {
-            using (DataSet set = Mutual.DecryptFile(Mutual.XmlFileErrorsPath))
-            {
-                this.fileErrorsSnapshot = set.Tables[0];
-            }
             try
             {
+                using (DataSet set = Mutual.DecryptFile(Mutual.XmlFileErrorsPath))
+                {
+                    this.fileErrorsSnapshot = set.Tables[0];
+                }
                 intgCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751324)]);
                 cmpCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751305)]);
                 simCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751287)]);
