@@ -10,9 +10,4 @@ public static class StringDecoder
         string digits = id.ToString(CultureInfo.InvariantCulture);
         return id == 2124804246 || id == 2124804439 ? digits + "|" + digits : digits;
     }
-
-    public static string ckq(int id)
-    {
-        return Decode(id);
-    }
 }

@@ -67,18 +67,18 @@ public sealed class RecycleBinView : UserControl
         this.selectAllCheckBox.Enabled = false;
         // These replace the DefaultExt, FileName and Filter that InitializeComponent set, so the
         // constructor values are the ones in effect.
-        this.saveFileDialog.DefaultExt = StringDecoder.ckq(2124804462);
-        this.saveFileDialog.FileName = StringDecoder.ckq(2124804448);
-        this.saveFileDialog.Filter = StringDecoder.ckq(2124804439);
+        this.saveFileDialog.DefaultExt = StringDecoder.Decode(2124804462);
+        this.saveFileDialog.FileName = StringDecoder.Decode(2124804448);
+        this.saveFileDialog.Filter = StringDecoder.Decode(2124804439);
         this.saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         string str = Mutual.MyCultureInfo();
         string key = str;
         // Only these two cultures get a 7 pt save button font; every other culture keeps the 10 pt
         // font set in InitializeComponent. Charset 0xee is GDI character set 238, Eastern
         // European.
-        if (key == StringDecoder.ckq(2124767089) || key == StringDecoder.ckq(2124750486))
+        if (key == StringDecoder.Decode(2124767089) || key == StringDecoder.Decode(2124750486))
         {
-            this.saveButton.Font = new Font(StringDecoder.ckq(2124772591), 7f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
+            this.saveButton.Font = new Font(StringDecoder.Decode(2124772591), 7f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
         }
     }
 
@@ -119,7 +119,7 @@ public sealed class RecycleBinView : UserControl
         try
         {
             this.Cursor = Cursors.WaitCursor;
-            DataTable results = new DataTable(StringDecoder.ckq(2124748042));
+            DataTable results = new DataTable(StringDecoder.Decode(2124748042));
             this.resultsTable = results;
             this.registryTree = ScanState.dbi();
             this.fileErrorsTable = ScanState.sj();
@@ -147,13 +147,13 @@ public sealed class RecycleBinView : UserControl
             DataTable table = this.resultsTable;
             // The grid columns bind to these names through DataPropertyName, so a renamed column
             // here shows up as an empty grid column.
-            table.Columns.Add(StringDecoder.ckq(2124804408), typeof(int));
-            table.Columns.Add(StringDecoder.ckq(2124804402), typeof(int));
-            table.Columns.Add(StringDecoder.ckq(2124804390), typeof(Image));
-            table.Columns.Add(StringDecoder.ckq(2124759311), typeof(string));
-            table.Columns.Add(StringDecoder.ckq(2124759321), typeof(string));
-            table.Columns.Add(StringDecoder.ckq(2124759293), typeof(string));
-            table.Columns.Add(StringDecoder.ckq(2124804378), typeof(string));
+            table.Columns.Add(StringDecoder.Decode(2124804408), typeof(int));
+            table.Columns.Add(StringDecoder.Decode(2124804402), typeof(int));
+            table.Columns.Add(StringDecoder.Decode(2124804390), typeof(Image));
+            table.Columns.Add(StringDecoder.Decode(2124759311), typeof(string));
+            table.Columns.Add(StringDecoder.Decode(2124759321), typeof(string));
+            table.Columns.Add(StringDecoder.Decode(2124759293), typeof(string));
+            table.Columns.Add(StringDecoder.Decode(2124804378), typeof(string));
             // The worker fills the table off the UI thread. DoEvents keeps the window painting
             // while this loop waits.
             this.loadWorker.RunWorkerAsync();
@@ -186,7 +186,7 @@ public sealed class RecycleBinView : UserControl
         {
             try
             {
-                return Convert.ToInt32(Mutual.DecryptFile(Mutual.XmlRegistryErrorsPath).Tables[0].Rows[0][StringDecoder.ckq(2124751189)]);
+                return Convert.ToInt32(Mutual.DecryptFile(Mutual.XmlRegistryErrorsPath).Tables[0].Rows[0][StringDecoder.Decode(2124751189)]);
             }
             catch (Exception exception)
             {
@@ -231,9 +231,9 @@ public sealed class RecycleBinView : UserControl
                 {
                     this.fileErrorsSnapshot = set.Tables[0];
                 }
-                intgCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751324)]);
-                cmpCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751305)]);
-                simCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.ckq(2124751287)]);
+                intgCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.Decode(2124751324)]);
+                cmpCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.Decode(2124751305)]);
+                simCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.Decode(2124751287)]);
                 osCount = (intgCount + cmpCount) + simCount;
                 return;
             }
@@ -256,7 +256,7 @@ public sealed class RecycleBinView : UserControl
             {
                 this.fileErrorsData = set.Tables[0];
             }
-            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124752472)]);
+            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752472)]);
             this.integrityErrorCount = count;
             return this.integrityErrorCount;
         }
@@ -278,9 +278,9 @@ public sealed class RecycleBinView : UserControl
             {
                 this.fileErrorsData = set.Tables[0];
             }
-            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124752463)]);
+            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752463)]);
             this.compareErrorCount = count;
-            this.compareErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124752440)]);
+            this.compareErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752440)]);
             return this.compareErrorCount;
         }
         catch (Exception exception)
@@ -302,11 +302,11 @@ public sealed class RecycleBinView : UserControl
             {
                 this.fileErrorsData = set.Tables[0];
             }
-            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124752420)]);
+            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752420)]);
             this.similarErrorCount = count;
-            this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124752407)]);
-            this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124752386)]);
-            this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.ckq(2124751347)]);
+            this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752407)]);
+            this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752386)]);
+            this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124751347)]);
             return this.similarErrorCount;
         }
         catch (Exception exception)
@@ -355,13 +355,13 @@ public sealed class RecycleBinView : UserControl
                         break;
                     }
                     DataRow row = table.NewRow();
-                    row[StringDecoder.ckq(2124804408)] = added;
-                    row[StringDecoder.ckq(2124804402)] = groupIndex;
-                    row[StringDecoder.ckq(2124759311)] = item.Problem;
-                    row[StringDecoder.ckq(2124804390)] = Icons.bbp();
-                    row[StringDecoder.ckq(2124759321)] = Regex.Replace(UiText.LocalizedString354(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
-                    row[StringDecoder.ckq(2124759293)] = string.Format(StringDecoder.ckq(2124766437), item.baseRegKey, item.subRegKey);
-                    row[StringDecoder.ckq(2124804378)] = item.Data;
+                    row[StringDecoder.Decode(2124804408)] = added;
+                    row[StringDecoder.Decode(2124804402)] = groupIndex;
+                    row[StringDecoder.Decode(2124759311)] = item.Problem;
+                    row[StringDecoder.Decode(2124804390)] = Icons.bbp();
+                    row[StringDecoder.Decode(2124759321)] = Regex.Replace(UiText.LocalizedString354(), StringDecoder.Decode(2124804365), StringDecoder.Decode(2124762103));
+                    row[StringDecoder.Decode(2124759293)] = string.Format(StringDecoder.Decode(2124766437), item.baseRegKey, item.subRegKey);
+                    row[StringDecoder.Decode(2124804378)] = item.Data;
                     table.Rows.Add(row);
                 }
                 if ((added > 500) || (added > this.registryErrorLimit))
@@ -387,37 +387,37 @@ public sealed class RecycleBinView : UserControl
                     break;
                 }
                 DataRow row = table.NewRow();
-                row[StringDecoder.ckq(2124804408)] = added;
-                row[StringDecoder.ckq(2124804390)] = Icons.bbp();
-                object kind = source[StringDecoder.ckq(2124760806)];
-                row[StringDecoder.ckq(2124759321)] = this.GetCategoryText(kind);
-                row[StringDecoder.ckq(2124759293)] = source[StringDecoder.ckq(2124760823)];
+                row[StringDecoder.Decode(2124804408)] = added;
+                row[StringDecoder.Decode(2124804390)] = Icons.bbp();
+                object kind = source[StringDecoder.Decode(2124760806)];
+                row[StringDecoder.Decode(2124759321)] = this.GetCategoryText(kind);
+                row[StringDecoder.Decode(2124759293)] = source[StringDecoder.Decode(2124760823)];
                 int integrityLimit = this.integrityErrorCount;
                 // A counter is incremented first, and the row is skipped once the counter passes
                 // its limit. With a limit of 2, rows one and two are added and every later row of
                 // that kind is dropped, so each kind yields at most its limit.
-                if (kind.Equals(StringDecoder.ckq(2124760788)) && !(integrityAdded > integrityLimit))
+                if (kind.Equals(StringDecoder.Decode(2124760788)) && !(integrityAdded > integrityLimit))
                 {
                     integrityAdded++;
                 }
                 int compareLimit = this.compareErrorCount;
-                if ((kind.Equals(StringDecoder.ckq(2124760778)) || kind.Equals(StringDecoder.ckq(2124760762))) && !(compareAdded > compareLimit))
+                if ((kind.Equals(StringDecoder.Decode(2124760778)) || kind.Equals(StringDecoder.Decode(2124760762))) && !(compareAdded > compareLimit))
                 {
                     compareAdded++;
                 }
-                if ((kind.Equals(StringDecoder.ckq(2124760741)) || kind.Equals(StringDecoder.ckq(2124760727)) || kind.Equals(StringDecoder.ckq(2124760705)) || kind.Equals(StringDecoder.ckq(2124760689))) && !(similarAdded > this.similarErrorCount))
+                if ((kind.Equals(StringDecoder.Decode(2124760741)) || kind.Equals(StringDecoder.Decode(2124760727)) || kind.Equals(StringDecoder.Decode(2124760705)) || kind.Equals(StringDecoder.Decode(2124760689))) && !(similarAdded > this.similarErrorCount))
                 {
                     similarAdded++;
                 }
-                if (kind.Equals(StringDecoder.ckq(2124760788)) && (integrityAdded > integrityLimit))
+                if (kind.Equals(StringDecoder.Decode(2124760788)) && (integrityAdded > integrityLimit))
                 {
                     continue;
                 }
-                if ((kind.Equals(StringDecoder.ckq(2124760778)) || kind.Equals(StringDecoder.ckq(2124760762))) && (compareAdded > compareLimit))
+                if ((kind.Equals(StringDecoder.Decode(2124760778)) || kind.Equals(StringDecoder.Decode(2124760762))) && (compareAdded > compareLimit))
                 {
                     continue;
                 }
-                if ((kind.Equals(StringDecoder.ckq(2124760741)) || kind.Equals(StringDecoder.ckq(2124760727)) || kind.Equals(StringDecoder.ckq(2124760705)) || kind.Equals(StringDecoder.ckq(2124760689))) && (similarAdded > this.similarErrorCount))
+                if ((kind.Equals(StringDecoder.Decode(2124760741)) || kind.Equals(StringDecoder.Decode(2124760727)) || kind.Equals(StringDecoder.Decode(2124760705)) || kind.Equals(StringDecoder.Decode(2124760689))) && (similarAdded > this.similarErrorCount))
                 {
                     continue;
                 }
@@ -443,37 +443,37 @@ public sealed class RecycleBinView : UserControl
                     break;
                 }
                 DataRow row = table.NewRow();
-                row[StringDecoder.ckq(2124804408)] = added;
-                row[StringDecoder.ckq(2124804390)] = Icons.bbp();
-                object kind = source[StringDecoder.ckq(2124760806)];
-                row[StringDecoder.ckq(2124759321)] = this.GetCategoryText(kind);
+                row[StringDecoder.Decode(2124804408)] = added;
+                row[StringDecoder.Decode(2124804390)] = Icons.bbp();
+                object kind = source[StringDecoder.Decode(2124760806)];
+                row[StringDecoder.Decode(2124759321)] = this.GetCategoryText(kind);
                 // Rows in this pass take their location from a different source column than file
                 // errors do.
-                row[StringDecoder.ckq(2124759293)] = source[StringDecoder.ckq(2124760636)];
+                row[StringDecoder.Decode(2124759293)] = source[StringDecoder.Decode(2124760636)];
                 int integrityLimit = this.otherIntegrityCount;
-                if (kind.Equals(StringDecoder.ckq(2124760673)) && !(integrityAdded > integrityLimit))
+                if (kind.Equals(StringDecoder.Decode(2124760673)) && !(integrityAdded > integrityLimit))
                 {
                     integrityAdded++;
                 }
                 int compareLimit = this.otherCompareCount;
-                if (kind.Equals(StringDecoder.ckq(2124760583)) && !(compareAdded > compareLimit))
+                if (kind.Equals(StringDecoder.Decode(2124760583)) && !(compareAdded > compareLimit))
                 {
                     compareAdded++;
                 }
                 int similarLimit = this.otherSimilarCount;
-                if (kind.Equals(StringDecoder.ckq(2124759532)) && !(similarAdded > similarLimit))
+                if (kind.Equals(StringDecoder.Decode(2124759532)) && !(similarAdded > similarLimit))
                 {
                     similarAdded++;
                 }
-                if (kind.Equals(StringDecoder.ckq(2124760673)) && (integrityAdded > integrityLimit))
+                if (kind.Equals(StringDecoder.Decode(2124760673)) && (integrityAdded > integrityLimit))
                 {
                     continue;
                 }
-                if (kind.Equals(StringDecoder.ckq(2124760583)) && (compareAdded > compareLimit))
+                if (kind.Equals(StringDecoder.Decode(2124760583)) && (compareAdded > compareLimit))
                 {
                     continue;
                 }
-                if (kind.Equals(StringDecoder.ckq(2124759532)) && (similarAdded > similarLimit))
+                if (kind.Equals(StringDecoder.Decode(2124759532)) && (similarAdded > similarLimit))
                 {
                     continue;
                 }
@@ -488,29 +488,29 @@ public sealed class RecycleBinView : UserControl
     /// </summary>
     private object GetCategoryText(object kind)
     {
-        if (kind.Equals(StringDecoder.ckq(2124760788)))
+        if (kind.Equals(StringDecoder.Decode(2124760788)))
         {
-            return Regex.Replace(UiText.LocalizedString358(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(UiText.LocalizedString358(), StringDecoder.Decode(2124804365), StringDecoder.Decode(2124762103));
         }
-        if (kind.Equals(StringDecoder.ckq(2124760778)) || kind.Equals(StringDecoder.ckq(2124760762)))
+        if (kind.Equals(StringDecoder.Decode(2124760778)) || kind.Equals(StringDecoder.Decode(2124760762)))
         {
-            return Regex.Replace(UiText.LocalizedString355(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(UiText.LocalizedString355(), StringDecoder.Decode(2124804365), StringDecoder.Decode(2124762103));
         }
-        if ((kind.Equals(StringDecoder.ckq(2124760741)) || kind.Equals(StringDecoder.ckq(2124760727)) || kind.Equals(StringDecoder.ckq(2124760705))) || kind.Equals(StringDecoder.ckq(2124760689)))
+        if ((kind.Equals(StringDecoder.Decode(2124760741)) || kind.Equals(StringDecoder.Decode(2124760727)) || kind.Equals(StringDecoder.Decode(2124760705))) || kind.Equals(StringDecoder.Decode(2124760689)))
         {
-            return Regex.Replace(UiText.LocalizedString350(), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(UiText.LocalizedString350(), StringDecoder.Decode(2124804365), StringDecoder.Decode(2124762103));
         }
-        if (kind.Equals(StringDecoder.ckq(2124760673)))
+        if (kind.Equals(StringDecoder.Decode(2124760673)))
         {
-            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), UiText.LocalizedString256(), UiText.LocalizedString247()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(string.Format(StringDecoder.Decode(2124766139), UiText.LocalizedString256(), UiText.LocalizedString247()), StringDecoder.Decode(2124804365), StringDecoder.Decode(2124762103));
         }
-        if (kind.Equals(StringDecoder.ckq(2124760583)))
+        if (kind.Equals(StringDecoder.Decode(2124760583)))
         {
-            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), UiText.LocalizedString254(), UiText.LocalizedString247()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(string.Format(StringDecoder.Decode(2124766139), UiText.LocalizedString254(), UiText.LocalizedString247()), StringDecoder.Decode(2124804365), StringDecoder.Decode(2124762103));
         }
-        if (kind.Equals(StringDecoder.ckq(2124759532)))
+        if (kind.Equals(StringDecoder.Decode(2124759532)))
         {
-            return Regex.Replace(string.Format(StringDecoder.ckq(2124766139), string.Format(StringDecoder.ckq(2124761266), UiText.LocalizedString348(), UiText.LocalizedString262()), UiText.LocalizedString247()), StringDecoder.ckq(2124804365), StringDecoder.ckq(2124762103));
+            return Regex.Replace(string.Format(StringDecoder.Decode(2124766139), string.Format(StringDecoder.Decode(2124761266), UiText.LocalizedString348(), UiText.LocalizedString262()), UiText.LocalizedString247()), StringDecoder.Decode(2124804365), StringDecoder.Decode(2124762103));
         }
         return string.Empty;
     }
@@ -573,8 +573,8 @@ public sealed class RecycleBinView : UserControl
                     string str2 = grid.Rows[index].Cells[5].Value.ToString();
                     string str3 = grid.Rows[index].Cells[6].Value.ToString();
                     // The data part and its prefix are left out when the data is empty.
-                    string str4 = string.IsNullOrEmpty(str3) ? string.Empty : (StringDecoder.ckq(2124804348) + str3);
-                    writer.WriteLine(((((StringDecoder.ckq(2124804337) + str) + StringDecoder.ckq(2124804318)) + str2) + StringDecoder.ckq(2124804299)) + str4);
+                    string str4 = string.IsNullOrEmpty(str3) ? string.Empty : (StringDecoder.Decode(2124804348) + str3);
+                    writer.WriteLine(((((StringDecoder.Decode(2124804337) + str) + StringDecoder.Decode(2124804318)) + str2) + StringDecoder.Decode(2124804299)) + str4);
                 }
             }
         }
@@ -626,7 +626,7 @@ public sealed class RecycleBinView : UserControl
         this.resultsGrid.Columns.AddRange(new DataGridViewColumn[] { this.idColumn, this.groupColumn, this.iconColumn, this.problemColumn, this.categoryColumn, this.locationColumn, this.dataColumn });
         this.resultsGrid.Location = new Point(0, 47);
         this.resultsGrid.MultiSelect = false;
-        this.resultsGrid.Name = StringDecoder.ckq(2124804291);
+        this.resultsGrid.Name = StringDecoder.Decode(2124804291);
         this.resultsGrid.Palette = this.palette;
         this.resultsGrid.PaletteMode = PaletteMode.Custom;
         this.resultsGrid.RowHeadersVisible = false;
@@ -652,82 +652,82 @@ public sealed class RecycleBinView : UserControl
         this.selectAllCheckBox.Images.UncheckedTracking = Icons.bef();
         this.selectAllCheckBox.LabelStyle = LabelStyle.NormalControl;
         this.selectAllCheckBox.Location = new Point(28, 392);
-        this.selectAllCheckBox.Name = StringDecoder.ckq(2124804275);
+        this.selectAllCheckBox.Name = StringDecoder.Decode(2124804275);
         this.selectAllCheckBox.Size = new Size(82, 19);
         this.selectAllCheckBox.StateCommon.ShortText.Color1 = Color.Black;
-        this.selectAllCheckBox.StateCommon.ShortText.Font = new Font(StringDecoder.ckq(2124765425), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xee);
+        this.selectAllCheckBox.StateCommon.ShortText.Font = new Font(StringDecoder.Decode(2124765425), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xee);
         this.selectAllCheckBox.TabIndex = 15;
         this.selectAllCheckBox.Text = UiText.LocalizedString519();
         this.selectAllCheckBox.Values.Text = UiText.LocalizedString519();
-        this.saveFileDialog.DefaultExt = StringDecoder.ckq(2124804252);
-        this.saveFileDialog.FileName = StringDecoder.ckq(2124804448);
-        this.saveFileDialog.Filter = StringDecoder.ckq(2124804246);
+        this.saveFileDialog.DefaultExt = StringDecoder.Decode(2124804252);
+        this.saveFileDialog.FileName = StringDecoder.Decode(2124804448);
+        this.saveFileDialog.Filter = StringDecoder.Decode(2124804246);
         this.saveFileDialog.Title = UiText.LocalizedString517();
         this.titleLabel.Location = new Point(-2, 3);
-        this.titleLabel.Name = StringDecoder.ckq(2124743979);
+        this.titleLabel.Name = StringDecoder.Decode(2124743979);
         this.titleLabel.Size = new Size(215, 32);
         this.titleLabel.StateCommon.ShortText.Color1 = Color.Black;
-        this.titleLabel.StateCommon.ShortText.Font = new Font(StringDecoder.ckq(2124772591), 15f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
+        this.titleLabel.StateCommon.ShortText.Font = new Font(StringDecoder.Decode(2124772591), 15f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
         this.titleLabel.TabIndex = 50;
         this.titleLabel.Values.Text = UiText.LocalizedString515();
         this.loadWorker.DoWork += new DoWorkEventHandler(this.LoadWorker_DoWork);
         this.closeButton.BackColor = Color.Transparent;
-        this.closeButton.Font = new Font(StringDecoder.ckq(2124772591), 10f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
+        this.closeButton.Font = new Font(StringDecoder.Decode(2124772591), 10f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
         this.closeButton.vt(false);
         this.closeButton.Location = new Point(480, 392);
-        this.closeButton.Name = StringDecoder.ckq(2124804212);
+        this.closeButton.Name = StringDecoder.Decode(2124804212);
         this.closeButton.vu(false);
         this.closeButton.Size = new Size(136, 31);
         this.closeButton.TabIndex = 52;
         this.closeButton.vt(Color.White);
         this.closeButton.vt(new EventHandler(this.CloseButton_Click));
         this.saveButton.BackColor = Color.Transparent;
-        this.saveButton.Font = new Font(StringDecoder.ckq(2124772591), 10f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
+        this.saveButton.Font = new Font(StringDecoder.Decode(2124772591), 10f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
         this.saveButton.vt(false);
         this.saveButton.Location = new Point(337, 392);
-        this.saveButton.Name = StringDecoder.ckq(2124804202);
+        this.saveButton.Name = StringDecoder.Decode(2124804202);
         this.saveButton.vu(false);
         this.saveButton.Size = new Size(136, 31);
         this.saveButton.TabIndex = 51;
         this.saveButton.vt(Color.White);
         this.saveButton.vt(new EventHandler(this.SaveButton_Click));
-        this.idColumn.DataPropertyName = StringDecoder.ckq(2124804408);
-        this.idColumn.HeaderText = StringDecoder.ckq(2124804185);
-        this.idColumn.Name = StringDecoder.ckq(2124804179);
+        this.idColumn.DataPropertyName = StringDecoder.Decode(2124804408);
+        this.idColumn.HeaderText = StringDecoder.Decode(2124804185);
+        this.idColumn.Name = StringDecoder.Decode(2124804179);
         this.idColumn.Visible = false;
         this.idColumn.Width = 35;
-        this.groupColumn.DataPropertyName = StringDecoder.ckq(2124804402);
+        this.groupColumn.DataPropertyName = StringDecoder.Decode(2124804402);
         this.groupColumn.HeaderText = UiText.LocalizedString513();
-        this.groupColumn.Name = StringDecoder.ckq(2124804160);
+        this.groupColumn.Name = StringDecoder.Decode(2124804160);
         this.groupColumn.Visible = false;
         this.groupColumn.Width = 46;
-        this.iconColumn.DataPropertyName = StringDecoder.ckq(2124804390);
+        this.iconColumn.DataPropertyName = StringDecoder.Decode(2124804390);
         this.iconColumn.FillWeight = 50f;
         this.iconColumn.HeaderText = string.Empty;
-        this.iconColumn.Name = StringDecoder.ckq(2124804150);
+        this.iconColumn.Name = StringDecoder.Decode(2124804150);
         this.iconColumn.Width = 7;
-        this.problemColumn.DataPropertyName = StringDecoder.ckq(2124759311);
+        this.problemColumn.DataPropertyName = StringDecoder.Decode(2124759311);
         this.problemColumn.FillWeight = 50f;
         this.problemColumn.HeaderText = UiText.LocalizedString514();
-        this.problemColumn.Name = StringDecoder.ckq(2124804133);
+        this.problemColumn.Name = StringDecoder.Decode(2124804133);
         this.problemColumn.Visible = false;
         this.problemColumn.Width = 62;
-        this.categoryColumn.DataPropertyName = StringDecoder.ckq(2124759321);
-        this.categoryColumn.HeaderText = StringDecoder.ckq(2124804113);
+        this.categoryColumn.DataPropertyName = StringDecoder.Decode(2124759321);
+        this.categoryColumn.HeaderText = StringDecoder.Decode(2124804113);
         this.categoryColumn.MinimumWidth = 120;
-        this.categoryColumn.Name = StringDecoder.ckq(2124804103);
+        this.categoryColumn.Name = StringDecoder.Decode(2124804103);
         this.categoryColumn.ReadOnly = true;
         this.categoryColumn.Resizable = DataGridViewTriState.True;
         this.categoryColumn.Width = 120;
-        this.locationColumn.DataPropertyName = StringDecoder.ckq(2124759293);
-        this.locationColumn.HeaderText = StringDecoder.ckq(2124805106);
+        this.locationColumn.DataPropertyName = StringDecoder.Decode(2124759293);
+        this.locationColumn.HeaderText = StringDecoder.Decode(2124805106);
         this.locationColumn.MinimumWidth = 500;
-        this.locationColumn.Name = StringDecoder.ckq(2124805084);
+        this.locationColumn.Name = StringDecoder.Decode(2124805084);
         this.locationColumn.ReadOnly = true;
         this.locationColumn.Width = 500;
-        this.dataColumn.DataPropertyName = StringDecoder.ckq(2124804378);
+        this.dataColumn.DataPropertyName = StringDecoder.Decode(2124804378);
         this.dataColumn.HeaderText = UiText.LocalizedString512();
-        this.dataColumn.Name = StringDecoder.ckq(2124805069);
+        this.dataColumn.Name = StringDecoder.Decode(2124805069);
         this.dataColumn.ReadOnly = true;
         this.dataColumn.Width = 60;
         this.AutoScaleDimensions = new SizeF(6f, 13f);
@@ -740,7 +740,7 @@ public sealed class RecycleBinView : UserControl
         this.Controls.Add(this.selectAllCheckBox);
         this.Controls.Add(this.resultsGrid);
         this.DoubleBuffered = true;
-        this.Name = StringDecoder.ckq(2124805059);
+        this.Name = StringDecoder.Decode(2124805059);
         this.Size = new Size(630, 440);
         ((ISupportInitialize)this.resultsGrid).EndInit();
         this.ResumeLayout(false);
