@@ -121,9 +121,9 @@ public sealed class RecycleBinView : UserControl
             this.Cursor = Cursors.WaitCursor;
             DataTable results = new DataTable(StringDecoder.Decode(2124748042));
             this.resultsTable = results;
-            this.registryTree = ScanState.dbi();
-            this.fileErrorsTable = ScanState.sj();
-            this.otherErrorsTable = ScanState.sk();
+            this.registryTree = ScanState.GetRegistryTree();
+            this.fileErrorsTable = ScanState.GetFileErrors();
+            this.otherErrorsTable = ScanState.GetOtherErrors();
             // Every limit has to be read before RunWorkerAsync, because the worker reads these
             // fields rather than the files.
             this.registryErrorLimit = this.ReadRegistryErrorCount();

@@ -19,17 +19,17 @@ namespace Papirkurv
             otherErrors = otherErrorsTable;
         }
 
-        public static DrvoUzor dbi()
+        public static DrvoUzor GetRegistryTree()
         {
             return registryTree;
         }
 
-        public static DataTable sj()
+        public static DataTable GetFileErrors()
         {
             return fileErrors;
         }
 
-        public static DataTable sk()
+        public static DataTable GetOtherErrors()
         {
             return otherErrors;
         }
