@@ -9,27 +9,27 @@ namespace Papirkurv
     {
         private static readonly Image Blank = new Bitmap(16, 16);
 
-        public static Image bbp()
+        public static Image ErrorIcon()
         {
             return Blank;
         }
 
-        public static Image bed()
+        public static Image CheckBoxChecked()
         {
             return Blank;
         }
 
-        public static Image bee()
+        public static Image CheckBoxCheckedDisabled()
         {
             return Blank;
         }
 
-        public static Image bef()
+        public static Image CheckBoxUnchecked()
         {
             return Blank;
         }
 
-        public static Image beg()
+        public static Image CheckBoxUncheckedDisabled()
         {
             return Blank;
         }

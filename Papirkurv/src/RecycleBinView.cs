@@ -358,7 +358,7 @@ public sealed class RecycleBinView : UserControl
                     row[StringDecoder.Decode(2124804408)] = added;
                     row[StringDecoder.Decode(2124804402)] = groupIndex;
                     row[StringDecoder.Decode(2124759311)] = item.Problem;
-                    row[StringDecoder.Decode(2124804390)] = Icons.bbp();
+                    row[StringDecoder.Decode(2124804390)] = Icons.ErrorIcon();
                     row[StringDecoder.Decode(2124759321)] = Regex.Replace(UiText.LocalizedString354(), StringDecoder.Decode(2124804365), StringDecoder.Decode(2124762103));
                     row[StringDecoder.Decode(2124759293)] = string.Format(StringDecoder.Decode(2124766437), item.baseRegKey, item.subRegKey);
                     row[StringDecoder.Decode(2124804378)] = item.Data;
@@ -388,7 +388,7 @@ public sealed class RecycleBinView : UserControl
                 }
                 DataRow row = table.NewRow();
                 row[StringDecoder.Decode(2124804408)] = added;
-                row[StringDecoder.Decode(2124804390)] = Icons.bbp();
+                row[StringDecoder.Decode(2124804390)] = Icons.ErrorIcon();
                 object kind = source[StringDecoder.Decode(2124760806)];
                 row[StringDecoder.Decode(2124759321)] = this.GetCategoryText(kind);
                 row[StringDecoder.Decode(2124759293)] = source[StringDecoder.Decode(2124760823)];
@@ -444,7 +444,7 @@ public sealed class RecycleBinView : UserControl
                 }
                 DataRow row = table.NewRow();
                 row[StringDecoder.Decode(2124804408)] = added;
-                row[StringDecoder.Decode(2124804390)] = Icons.bbp();
+                row[StringDecoder.Decode(2124804390)] = Icons.ErrorIcon();
                 object kind = source[StringDecoder.Decode(2124760806)];
                 row[StringDecoder.Decode(2124759321)] = this.GetCategoryText(kind);
                 // Rows in this pass take their location from a different source column than file
@@ -636,20 +636,20 @@ public sealed class RecycleBinView : UserControl
         this.resultsGrid.TabIndex = 0;
         this.palette.BasePaletteMode = PaletteMode.Global;
         this.palette.BaseRenderMode = RendererMode.Office2007;
-        this.palette.Images.CheckBox.CheckedDisabled = Icons.bee();
-        this.palette.Images.CheckBox.CheckedNormal = Icons.bed();
-        this.palette.Images.CheckBox.CheckedPressed = Icons.bed();
-        this.palette.Images.CheckBox.CheckedTracking = Icons.bed();
-        this.palette.Images.CheckBox.UncheckedDisabled = Icons.beg();
-        this.palette.Images.CheckBox.UncheckedNormal = Icons.bef();
-        this.palette.Images.CheckBox.UncheckedPressed = Icons.bef();
-        this.palette.Images.CheckBox.UncheckedTracking = Icons.bef();
-        this.selectAllCheckBox.Images.CheckedNormal = Icons.bed();
-        this.selectAllCheckBox.Images.CheckedPressed = Icons.bed();
-        this.selectAllCheckBox.Images.CheckedTracking = Icons.bed();
-        this.selectAllCheckBox.Images.UncheckedNormal = Icons.bef();
-        this.selectAllCheckBox.Images.UncheckedPressed = Icons.bef();
-        this.selectAllCheckBox.Images.UncheckedTracking = Icons.bef();
+        this.palette.Images.CheckBox.CheckedDisabled = Icons.CheckBoxCheckedDisabled();
+        this.palette.Images.CheckBox.CheckedNormal = Icons.CheckBoxChecked();
+        this.palette.Images.CheckBox.CheckedPressed = Icons.CheckBoxChecked();
+        this.palette.Images.CheckBox.CheckedTracking = Icons.CheckBoxChecked();
+        this.palette.Images.CheckBox.UncheckedDisabled = Icons.CheckBoxUncheckedDisabled();
+        this.palette.Images.CheckBox.UncheckedNormal = Icons.CheckBoxUnchecked();
+        this.palette.Images.CheckBox.UncheckedPressed = Icons.CheckBoxUnchecked();
+        this.palette.Images.CheckBox.UncheckedTracking = Icons.CheckBoxUnchecked();
+        this.selectAllCheckBox.Images.CheckedNormal = Icons.CheckBoxChecked();
+        this.selectAllCheckBox.Images.CheckedPressed = Icons.CheckBoxChecked();
+        this.selectAllCheckBox.Images.CheckedTracking = Icons.CheckBoxChecked();
+        this.selectAllCheckBox.Images.UncheckedNormal = Icons.CheckBoxUnchecked();
+        this.selectAllCheckBox.Images.UncheckedPressed = Icons.CheckBoxUnchecked();
+        this.selectAllCheckBox.Images.UncheckedTracking = Icons.CheckBoxUnchecked();
         this.selectAllCheckBox.LabelStyle = LabelStyle.NormalControl;
         this.selectAllCheckBox.Location = new Point(28, 392);
         this.selectAllCheckBox.Name = StringDecoder.Decode(2124804275);
