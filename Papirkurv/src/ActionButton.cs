@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,11 +22,6 @@ namespace Papirkurv
         public void vt(Color value)
         {
             this.color = value;
-        }
-
-        public void vt(EventHandler handler)
-        {
-            this.Click += handler;
         }
     }
 }

@@ -680,7 +680,7 @@ public sealed class RecycleBinView : UserControl
         this.closeButton.Size = new Size(136, 31);
         this.closeButton.TabIndex = 52;
         this.closeButton.vt(Color.White);
-        this.closeButton.vt(new EventHandler(this.CloseButton_Click));
+        this.closeButton.Click += new EventHandler(this.CloseButton_Click);
         this.saveButton.BackColor = Color.Transparent;
         this.saveButton.Font = new Font(StringDecoder.Decode(2124772591), 10f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
         this.saveButton.vt(false);
@@ -690,7 +690,7 @@ public sealed class RecycleBinView : UserControl
         this.saveButton.Size = new Size(136, 31);
         this.saveButton.TabIndex = 51;
         this.saveButton.vt(Color.White);
-        this.saveButton.vt(new EventHandler(this.SaveButton_Click));
+        this.saveButton.Click += new EventHandler(this.SaveButton_Click);
         this.idColumn.DataPropertyName = StringDecoder.Decode(2124804408);
         this.idColumn.HeaderText = StringDecoder.Decode(2124804185);
         this.idColumn.Name = StringDecoder.Decode(2124804179);
