@@ -71,12 +71,11 @@ public sealed class RecycleBinView : UserControl
         this.saveFileDialog.FileName = StringDecoder.Decode(2124804448);
         this.saveFileDialog.Filter = StringDecoder.Decode(2124804439);
         this.saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-        string str = Mutual.MyCultureInfo();
-        string key = str;
+        string culture = Mutual.MyCultureInfo();
         // Only these two cultures get a 7 pt save button font; every other culture keeps the 10 pt
         // font set in InitializeComponent. Charset 0xee is GDI character set 238, Eastern
         // European.
-        if (key == StringDecoder.Decode(2124767089) || key == StringDecoder.Decode(2124750486))
+        if (culture == StringDecoder.Decode(2124767089) || culture == StringDecoder.Decode(2124750486))
         {
             this.saveButton.Font = new Font(StringDecoder.Decode(2124772591), 7f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
         }
@@ -119,8 +118,7 @@ public sealed class RecycleBinView : UserControl
         try
         {
             this.Cursor = Cursors.WaitCursor;
-            DataTable results = new DataTable(StringDecoder.Decode(2124748042));
-            this.resultsTable = results;
+            this.resultsTable = new DataTable(StringDecoder.Decode(2124748042));
             this.registryTree = ScanState.GetRegistryTree();
             this.fileErrorsTable = ScanState.GetFileErrors();
             this.otherErrorsTable = ScanState.GetOtherErrors();
@@ -138,12 +136,12 @@ public sealed class RecycleBinView : UserControl
             int otherIntgCount;
             int otherCmpCount;
             int otherSimCount;
-            int otherOsCount;
-            this.ReadFileErrorCounts(out otherIntgCount, out otherCmpCount, out otherSimCount, out otherOsCount);
+            int otherTotalCount;
+            this.ReadFileErrorCounts(out otherIntgCount, out otherCmpCount, out otherSimCount, out otherTotalCount);
             this.otherIntegrityCount = otherIntgCount;
             this.otherCompareCount = otherCmpCount;
             this.otherSimilarCount = otherSimCount;
-            this.otherErrorTotal = otherOsCount;
+            this.otherErrorTotal = otherTotalCount;
             DataTable table = this.resultsTable;
             // The grid columns bind to these names through DataPropertyName, so a renamed column
             // here shows up as an empty grid column.
@@ -158,14 +156,12 @@ public sealed class RecycleBinView : UserControl
             // while this loop waits.
             this.loadWorker.RunWorkerAsync();
             Thread.Sleep(100);
-            bool isBusy;
             do
             {
                 Application.DoEvents();
                 Thread.Sleep(50);
-                isBusy = this.loadWorker.IsBusy;
             }
-            while (isBusy);
+            while (this.loadWorker.IsBusy);
             // Binding happens only after the worker is done, so the grid never sees rows being
             // added from another thread.
             this.resultsGrid.DataSource = table;
@@ -221,7 +217,7 @@ public sealed class RecycleBinView : UserControl
         simCount = 0;
     }
 
-    private void ReadFileErrorCounts(out int intgCount, out int cmpCount, out int simCount, out int osCount)
+    private void ReadFileErrorCounts(out int intgCount, out int cmpCount, out int simCount, out int totalCount)
     {
         if (File.Exists(Mutual.XmlFileErrorsPath))
         {
@@ -234,7 +230,7 @@ public sealed class RecycleBinView : UserControl
                 intgCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.Decode(2124751324)]);
                 cmpCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.Decode(2124751305)]);
                 simCount = Convert.ToInt32(this.fileErrorsSnapshot.Rows[0][StringDecoder.Decode(2124751287)]);
-                osCount = (intgCount + cmpCount) + simCount;
+                totalCount = intgCount + cmpCount + simCount;
                 return;
             }
             catch (Exception exception)
@@ -245,7 +241,7 @@ public sealed class RecycleBinView : UserControl
         intgCount = 0;
         cmpCount = 0;
         simCount = 0;
-        osCount = 0;
+        totalCount = 0;
     }
 
     private int ReadIntegrityErrorCount()
@@ -256,8 +252,7 @@ public sealed class RecycleBinView : UserControl
             {
                 this.fileErrorsData = set.Tables[0];
             }
-            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752472)]);
-            this.integrityErrorCount = count;
+            this.integrityErrorCount = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752472)]);
             return this.integrityErrorCount;
         }
         catch (Exception exception)
@@ -278,8 +273,7 @@ public sealed class RecycleBinView : UserControl
             {
                 this.fileErrorsData = set.Tables[0];
             }
-            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752463)]);
-            this.compareErrorCount = count;
+            this.compareErrorCount = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752463)]);
             this.compareErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752440)]);
             return this.compareErrorCount;
         }
@@ -302,8 +296,7 @@ public sealed class RecycleBinView : UserControl
             {
                 this.fileErrorsData = set.Tables[0];
             }
-            int count = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752420)]);
-            this.similarErrorCount = count;
+            this.similarErrorCount = Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752420)]);
             this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752407)]);
             this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124752386)]);
             this.similarErrorCount += Convert.ToInt32(this.fileErrorsData.Rows[0][StringDecoder.Decode(2124751347)]);
@@ -343,8 +336,8 @@ public sealed class RecycleBinView : UserControl
             for (int groupIndex = 0; groupIndex < root.Nodes.Count; groupIndex++)
             {
                 // Each top-level node is a group, and each of its child nodes becomes one row.
-                Brka brka = root.Nodes[groupIndex] as Brka;
-                foreach (Brka item in brka.Nodes)
+                Brka group = root.Nodes[groupIndex] as Brka;
+                foreach (Brka item in group.Nodes)
                 {
                     registryCount++;
                     added++;
@@ -380,7 +373,7 @@ public sealed class RecycleBinView : UserControl
             {
                 // Per-kind counters are recomputed into fileCount at the top of every iteration,
                 // so the 500 cap takes in registry rows plus the file rows counted so far.
-                fileCount = (integrityAdded + compareAdded) + similarAdded;
+                fileCount = integrityAdded + compareAdded + similarAdded;
                 int total = added + fileCount;
                 if (total > 500)
                 {
@@ -434,10 +427,10 @@ public sealed class RecycleBinView : UserControl
             int similarAdded = 0;
             foreach (DataRow source in otherErrors.Rows)
             {
-                int otherCount = (integrityAdded + compareAdded) + similarAdded;
+                int otherCount = integrityAdded + compareAdded + similarAdded;
                 // Carrying the registry and file counts forward makes the 500 cap apply across all
                 // three passes.
-                int total = (added + fileCount) + otherCount;
+                int total = added + fileCount + otherCount;
                 if (total > 500)
                 {
                     break;
@@ -569,12 +562,12 @@ public sealed class RecycleBinView : UserControl
                     // Cells are indexed by column position in the AddRange order, so 4, 5 and 6
                     // are category, location and data. User column reordering changes only
                     // DisplayIndex, so these indexes still hold.
-                    string str = grid.Rows[index].Cells[4].Value.ToString();
-                    string str2 = grid.Rows[index].Cells[5].Value.ToString();
-                    string str3 = grid.Rows[index].Cells[6].Value.ToString();
+                    string category = grid.Rows[index].Cells[4].Value.ToString();
+                    string location = grid.Rows[index].Cells[5].Value.ToString();
+                    string data = grid.Rows[index].Cells[6].Value.ToString();
                     // The data part and its prefix are left out when the data is empty.
-                    string str4 = string.IsNullOrEmpty(str3) ? string.Empty : (StringDecoder.Decode(2124804348) + str3);
-                    writer.WriteLine(((((StringDecoder.Decode(2124804337) + str) + StringDecoder.Decode(2124804318)) + str2) + StringDecoder.Decode(2124804299)) + str4);
+                    string dataPart = string.IsNullOrEmpty(data) ? string.Empty : (StringDecoder.Decode(2124804348) + data);
+                    writer.WriteLine(StringDecoder.Decode(2124804337) + category + StringDecoder.Decode(2124804318) + location + StringDecoder.Decode(2124804299) + dataPart);
                 }
             }
         }
