@@ -13,13 +13,11 @@ internal sealed class UiText
 
     internal static ResourceManager ResourceManager()
     {
-        bool flag = UiText.resourceMan == null;
-        if (flag)
+        if (UiText.resourceMan == null)
         {
             UiText.resourceMan = new ResourceManager(StringDecoder.Decode(2124801929), typeof(UiText).Assembly);
         }
-        ResourceManager result = UiText.resourceMan;
-        return result;
+        return UiText.resourceMan;
     }
 
     internal static CultureInfo GetCulture()
